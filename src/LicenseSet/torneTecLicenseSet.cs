@@ -6,6 +6,24 @@ using System.Runtime.InteropServices;
 namespace torneTec.Common.LicenseSet
 {
     /// <summary>
+    /// Licensing service types.
+    /// </summary>
+    [ComVisible(true), Description("Licensing service types.")]
+    public enum LicensingService
+    {
+        /// <summary>
+        /// Unknown service.
+        /// </summary>
+        [Description("Unknown service.")]
+        UnknownService = 0,
+        /// <summary>
+        /// WIBU service.
+        /// </summary>
+        [Description("WIBU service.")]
+        WibuService = 1
+    };
+
+    /// <summary>
     /// Manages informations about the licenses of a license set.
     /// </summary>
     [ComVisible(true), InterfaceType(ComInterfaceType.InterfaceIsIUnknown), Description("Manages informations about the licenses of a license set.")]
